@@ -4,6 +4,12 @@
 <html xmlns="http://www.w3.org/1999/xhtml" style="overflow: hidden;">
 <head runat="server">
     <title></title>
+    <link rel="stylesheet" href="node_modules/jquery-ui/dist/themes/base/jquery-ui.min.css" />
+    <style>.hidden { display: none; }</style>
+    <script src="node_modules/jquery/dist/jquery.min.js"></script>
+    <script src="node_modules/jquery-ui/dist/jquery-ui.min.js"></script>
+    <script src="Scripts/l10n_index.js"></script>
+    <script src="Scripts/index.js"></script>
 </head>
 <body>
 	<div id="index" class="hidden">
