@@ -17,6 +17,7 @@ public class ProjBasePage : Page
         if (IsCheckLogin && !Request.IsAuthenticated)
         {
             System.Web.Security.FormsAuthentication.RedirectToLoginPage();
+            Response.End();
         }
         base.OnInit(e);
     }
